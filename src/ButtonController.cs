@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class ButtonController : MonoBehaviour {
+	public static bool arabada;
+}

@@ -14,11 +14,11 @@ public class Transform {
 }
 
 public class GameObject {
-	static List<GameObject> scene = new List<GameObject> ();
-	List<MonoBehaviour> components = new List<MonoBehaviour> ();
+	static List<GameObject> scene = new ();
+	List<MonoBehaviour> components = new ();
 	public string name, tag;
 	public bool activeSelf = true;
-	public Transform transform = new Transform ();
+	public Transform transform = new ();
 
 	public GameObject (string name) {
 		this.name = name;
